@@ -1,6 +1,6 @@
 namespace DocLibDownload
 {
-    public partial class IAskProductInfo
+    public partial class IAskProductInfo : ProductWebService.ProductInfoBean
     {
 
         #region 私有变量

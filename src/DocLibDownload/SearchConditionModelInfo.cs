@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace DocLibDownload
 {
     /// <summary>
-    /// Collects one search request from the form. Most members are write-only, so the values set
-    /// here are read only inside this class.
+    /// Collects one search request from the form, which reads it back to search. The order type
+    /// is write-only.
     /// </summary>
     public class SearchConditionModelInfo
     {
@@ -57,6 +57,10 @@ namespace DocLibDownload
             {
                 _SearchType = value;
             }
+            get
+            {
+                return _SearchType;
+            }
         }
 
         /// <summary>
@@ -79,6 +83,10 @@ namespace DocLibDownload
             {
                 _SearchWord = value;
             }
+            get
+            {
+                return _SearchWord;
+            }
         }
 
         /// <summary>
@@ -90,6 +98,10 @@ namespace DocLibDownload
             {
                 _IsDeep = value;
             }
+            get
+            {
+                return _IsDeep;
+            }
         }
 
         /// <summary>
@@ -100,6 +112,10 @@ namespace DocLibDownload
             set
             {
                 _PageIndex = value;
+            }
+            get
+            {
+                return _PageIndex;
             }
         }
 
@@ -131,6 +147,10 @@ namespace DocLibDownload
             {
                 _ClassfyId1 = value;
             }
+            get
+            {
+                return _ClassfyId1;
+            }
         }
 
         /// <summary>
@@ -147,6 +167,10 @@ namespace DocLibDownload
             {
                 _ClassfyId2 = value;
             }
+            get
+            {
+                return _ClassfyId2;
+            }
         }
 
         /// <summary>
@@ -162,6 +186,10 @@ namespace DocLibDownload
             set
             {
                 _ClassfyId3 = value;
+            }
+            get
+            {
+                return _ClassfyId3;
             }
         }
     }

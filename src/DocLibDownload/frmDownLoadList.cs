@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using System.Data.SQLite;
 using Owlets.Model;
 using Owlets.DBUtility;
@@ -13,6 +17,16 @@ namespace DocLibDownload
         /// 模式
         /// </summary>
         private bool isWaitingaModel = true;
+
+        /// <summary>
+        /// 下载记录
+        /// </summary>
+        private Owlets.SQLiteDAL.TorvoNex.DownLoadList dal = new Owlets.SQLiteDAL.TorvoNex.DownLoadList();
+
+        /// <summary>
+        /// 显示的记录
+        /// </summary>
+        private BindingList<UrlInfo> lstDs;
 
         private static frmDownLoadList _instance;
         /// <summary>
@@ -61,6 +75,104 @@ namespace DocLibDownload
         }
         #endregion
 
+        #region 列表
+        /// <summary>
+        /// 显示状态在minStatus到maxStatus之间的记录
+        /// </summary>
+        private void BindList(int minStatus, int maxStatus)
+        {
+            lstDs = new BindingList<UrlInfo>(dal.GetList(minStatus, maxStatus));
+            dgUrlView.DataSource = lstDs;
+        }
+
+        /// <summary>
+        /// 按模式显示：等待下载（等待和下载中）或已完成
+        /// </summary>
+        private void ShowList()
+        {
+            BindList(isWaitingaModel ? 0 : 2, isWaitingaModel ? 1 : 2);
+        }
+
+        private void frmDownLoadList_Load(object sender, EventArgs e)
+        {
+            ShowList();
+        }
+
+        private void btnWaitingList_Click(object sender, EventArgs e)
+        {
+            isWaitingaModel = true;
+            ShowList();
+        }
+
+        private void btnFininshedList_Click(object sender, EventArgs e)
+        {
+            isWaitingaModel = false;
+            ShowList();
+        }
+
+        private void btnAllData_Click(object sender, EventArgs e)
+        {
+            BindList(0, 2);
+        }
+
+        /// <summary>
+        /// 从下载列表和显示中删除
+        /// </summary>
+        private void DeleteItems(List<UrlInfo> items)
+        {
+            foreach (UrlInfo info in items)
+            {
+                dal.Delete(info);
+                lstDs.Remove(info);
+            }
+        }
+
+        /// <summary>
+        /// 删除选中的记录
+        /// </summary>
+        private void btnDelItem_Click(object sender, EventArgs e)
+        {
+            List<UrlInfo> items = new List<UrlInfo>();
+            foreach (DataGridViewRow row in dgUrlView.SelectedRows)
+            {
+                items.Add((UrlInfo)row.DataBoundItem);
+            }
+            DeleteItems(items);
+        }
+
+        /// <summary>
+        /// 清空显示的记录
+        /// </summary>
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            DeleteItems(new List<UrlInfo>(lstDs));
+        }
+
+        /// <summary>
+        /// 保存显示的记录
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Filter = "XML文件|*.xml";
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                SaveList(dlg.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 把显示的记录以UrlInfo的XML格式写入文件
+        /// </summary>
+        internal void SaveList(string fileName)
+        {
+            using (FileStream fs = File.Create(fileName))
+            {
+                new XmlSerializer(typeof(List<UrlInfo>)).Serialize(fs, new List<UrlInfo>(lstDs));
+            }
+        }
+        #endregion
+
         /// <summary>
         /// 全选
         /// </summary>
@@ -69,6 +181,14 @@ namespace DocLibDownload
         private void btnSelectAll_Click(object sender, EventArgs e)
         {
             dgUrlView.SelectAll();
+        }
+
+        /// <summary>
+        /// 取消选择
+        /// </summary>
+        private void btnUnSelect_Click(object sender, EventArgs e)
+        {
+            dgUrlView.ClearSelection();
         }
   
         /// <summary>

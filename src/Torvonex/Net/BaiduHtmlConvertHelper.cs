@@ -13,5 +13,14 @@ namespace Torvonex.Net
             // Forwards to the three-argument overload, with "0" as the second argument.
             GetClassfyFullUrlList(classid, "0", list);
         }
+
+        /// <summary>
+        /// 转钱文库分类页面链接-三级，start为该页的起始记录，"0"为第一页
+        /// </summary>
+        public static void GetClassfyFullUrlList(string classid, string start, AsyncBindingList<UrlInfo> list)
+        {
+            WebHelper.GetUrlList(string.Format("http://wenku.baidu.com/list/{0}?pn={1}", classid, start),
+                @"<a href=""/view/(?<id>\w+)\.html"" title=""(?<title>[^""]*)""", "baidu", list);
+        }
     }
 }

@@ -13,5 +13,13 @@ namespace Torvonex.Net
         /// Desc
         /// </summary>
         public string Desc;
+
+        /// <summary>
+        /// 下拉框中显示分类描述
+        /// </summary>
+        public override string ToString()
+        {
+            return Desc;
+        }
     }
 }

@@ -84,5 +84,13 @@ namespace Torvonex.Net
             // uses.
             this._status = 1;
         }
+
+        /// <summary>
+        /// 下载状态
+        /// </summary>
+        public int Status
+        {
+            get { return this._status; }
+        }
     }
 }
