@@ -99,7 +99,7 @@ namespace DocLibDownload.Tests
             Keyword("PMP");
             Click("btnSearch");
             Stand.Ui(() => { Ctl<Button>("btnSelectAll").PerformClick(); Ctl<Button>("btnAddToDownload").PerformClick(); Ctl<Button>("btnViewDownloadList").PerformClick(); });
-            Assert.Equal(10, dal.GetList(0, 0).Count(u => u.Site == "docin" && u.DocId.StartsWith("300")));
+            Assert.Equal(10, dal.GetList(0, 2).Count(u => u.Site == "docin" && u.DocId.StartsWith("300")));
             Assert.True(Stand.Ui(() => frmDownLoadList.Instance.Visible));
         }
     }
