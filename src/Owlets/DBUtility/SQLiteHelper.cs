@@ -11,27 +11,30 @@ namespace Owlets.DBUtility
     public static class SQLiteHelper
     {
         private static readonly string dbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DocLibDownload.db");
-        private static readonly object locker = new object();
 
         /// <summary>
-        /// 打开连接，数据库不存在时创建
+        /// 数据库不存在时创建，只在第一次使用时做一次
+        /// </summary>
+        static SQLiteHelper()
+        {
+            if (!File.Exists(dbFile))
+            {
+                using (SQLiteConnection conn = Open())
+                using (SQLiteCommand cmd = new SQLiteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DocLibDownload.sql")), conn))
+                {
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 打开连接
         /// </summary>
         private static SQLiteConnection Open()
         {
-            lock (locker)
-            {
-                bool isNew = !File.Exists(dbFile);
-                SQLiteConnection conn = new SQLiteConnection("Data Source=" + dbFile);
-                conn.Open();
-                if (isNew)
-                {
-                    using (SQLiteCommand cmd = new SQLiteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DocLibDownload.sql")), conn))
-                    {
-                        cmd.ExecuteNonQuery();
-                    }
-                }
-                return conn;
-            }
+            SQLiteConnection conn = new SQLiteConnection("Data Source=" + dbFile);
+            conn.Open();
+            return conn;
         }
 
         /// <summary>
