@@ -23,7 +23,7 @@ namespace DocLibDownload
 
         private void InitializeComponent()
         {
-            this.txtDocinSearch = new Panel();
+            this.panel2 = new Panel();
             this.panel3 = new Panel();
             this.dgUrlView = new DataGridView();
             this.panel4 = new Panel();
@@ -227,10 +227,10 @@ namespace DocLibDownload
             this.btnStop.Size = new Size(75, 25);
             this.btnStop.Text = "停止";
             this.btnStop.Click += this.btnStop_Click;
-            this.txtDocinSearch.Controls.Add(this.panel3);
-            this.txtDocinSearch.Controls.Add(this.panel4);
-            this.txtDocinSearch.Dock = DockStyle.Fill;
-            this.txtDocinSearch.Name = "txtDocinSearch";
+            this.panel2.Controls.Add(this.panel3);
+            this.panel2.Controls.Add(this.panel4);
+            this.panel2.Dock = DockStyle.Fill;
+            this.panel2.Name = "panel2";
             this.panel3.Controls.Add(this.dgUrlView);
             this.panel3.Dock = DockStyle.Fill;
             this.panel3.Name = "panel3";
@@ -302,7 +302,7 @@ namespace DocLibDownload
             this.lblMsg.Name = "lblMsg";
             this.lblMsg.Text = "";
             this.ClientSize = new Size(920, 600);
-            this.Controls.Add(this.txtDocinSearch);
+            this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.uTopControl1);
             this.Name = "frmSearch";
@@ -313,7 +313,7 @@ namespace DocLibDownload
 
         #endregion
 
-        private System.Windows.Forms.Panel txtDocinSearch;
+        private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.DataGridView dgUrlView;
         private System.Windows.Forms.Panel panel4;
